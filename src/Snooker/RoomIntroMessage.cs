@@ -1,5 +1,4 @@
 using ProtoBuf;
-using ProtoModels.Snooker;
 
 namespace ProtoModels.Snooker
 {
